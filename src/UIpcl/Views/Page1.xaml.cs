@@ -1,8 +1,5 @@
-using UIpcl.Models;
-using UIpcl.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using UIpcl.Services;
 
 namespace UIpcl.Views {
     public partial class Page1 : ContentPage {

@@ -1,7 +1,5 @@
-using UIpcl.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using UIpcl.Services;
 
 namespace UIpcl.Views {
     public partial class Page2 : ContentPage {
