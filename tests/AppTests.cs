@@ -14,6 +14,7 @@ public class AppTests
     {
         var nav = Start();
         Assert.Equal("Page1: Next", Phone.Screen(nav));
+        Assert.False(NavigationPage.GetHasNavigationBar(nav.CurrentPage));
         Assert.True(Phone.Tap(nav, "Next"));
         Assert.Equal("Page1/Page2: Next Prev", Phone.Screen(nav));
     }

@@ -11,7 +11,7 @@ namespace UIApp
             MainPage = new NavigationPage(new Page1())
             {                
             };
-            NavigationPage.SetHasNavigationBar(this, false);
+            NavigationPage.SetHasNavigationBar(((NavigationPage)MainPage).RootPage, false);
         }
 
         protected override void OnStart()
