@@ -5,7 +5,7 @@ namespace UIpcl.Views
 {
     public class Page2Model
     {
-        private Page2 page1;
+        private Page2 page2;
 
         public Command NextCommand
         {
@@ -19,11 +19,11 @@ namespace UIpcl.Views
             set;
         }
 
-        public Page2Model(Page2 page1)
+        public Page2Model(Page2 page2)
         {
-            this.page1 = page1;
-            this.NextCommand = new Command(nothing => this.page1.Navigation.PushAsync(new Page2()));
-            this.PrevCommand = new Command(nothing => this.page1.Navigation.PopAsync());
+            this.page2 = page2;
+            this.NextCommand = new Command(nothing => this.page2.Navigation.PushAsync(new Page2()));
+            this.PrevCommand = new Command(nothing => this.page2.Navigation.PopAsync());
         }
     }
 }
